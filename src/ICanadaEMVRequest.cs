@@ -28,6 +28,10 @@ namespace ZalraVex.Interface
         string buildRequest(bool manual, IEasyIntegrator ei);
     }
 
+    public interface IEasyIntegrator
+    {
+    }
+
     /// <summary>
     /// NotDuplicate is the zero value, so an uninitialized status reads as not a duplicate.
     /// </summary>

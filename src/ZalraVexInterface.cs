@@ -2,10 +2,6 @@ using System.Windows.Media;
 using System.Windows.Controls;
 using System.Windows;
 using System.Net.Security;
-using IPA.UI.Model;
-using IPA.LSI.Merchants;
-using IPA.LSI.Consumers;
-using IPA.LSI.NotificationAsync;
 using System.Xml.Serialization;
 using System.IO.Compression;
 

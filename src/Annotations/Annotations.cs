@@ -137,6 +137,13 @@ namespace ZalraVex.Interface.Annotations
         public CollectionAccessType CollectionAccessType { get; private set; }
     }
 
+    public enum CollectionAccessType
+    {
+        None,
+        Read,
+        Modify
+    }
+
     [AttributeUsage(AttributeTargets.Method)]
     public sealed class AssertionMethodAttribute : Attribute
     {
@@ -158,6 +165,14 @@ namespace ZalraVex.Interface.Annotations
         }
 
         public AssertionConditionType ConditionType { get; private set; }
+    }
+
+    public enum AssertionConditionType
+    {
+        IsTrue,
+        IsFalse,
+        IsNull,
+        IsNotNull
     }
 
     /// <summary>

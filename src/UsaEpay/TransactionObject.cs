@@ -220,4 +220,16 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
     }
+
+    public class Address {
+    }
+
+    public class CheckData {
+    }
+
+    public class CheckTrace {
+    }
+
+    public class TransactionResponse {
+    }
 }
