@@ -50,13 +50,9 @@ namespace ZalraVex.Interface.Tests
         [Fact]
         public void ReadingSetsTheFlagOfEachValuePresent()
         {
-            var written = new TransactionObject
-            {
-                Details = new TransactionDetail { Amount = 7m, AmountSpecified = true },
-                LineItems = new[] { new LineItem { Taxable = false, TaxableSpecified = true }, new LineItem() },
-            };
-
-            TransactionObject read = Read(Write(written));
+            TransactionObject read = Read(
+                "<TransactionObject><Details><Amount>7</Amount></Details><LineItems>" +
+                "<LineItem><Taxable>false</Taxable></LineItem><LineItem /></LineItems></TransactionObject>");
 
             Assert.True(read.Details.AmountSpecified);
             Assert.Equal(7m, read.Details.Amount);
