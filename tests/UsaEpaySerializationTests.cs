@@ -45,6 +45,7 @@ namespace ZalraVex.Interface.Tests
             Assert.DoesNotContain("<Tip>", xml);
             Assert.DoesNotContain("<Taxable>true</Taxable>", xml);
             Assert.Contains("<Taxable>false</Taxable>", xml);
+            Assert.DoesNotContain("Specified>", xml);
         }
 
         [Fact]

@@ -165,6 +165,7 @@ namespace ZalraVex.Interface.UsaEpay {
         /// Set this to true together with Taxable. Assigning Taxable alone leaves the serialized
         /// output unchanged.
         /// </summary>
+        [XmlIgnore]
         public bool TaxableSpecified {
             get {
                 return this.taxableFieldSpecified;

@@ -104,6 +104,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool CardPresentSpecified {
             get {
                 return this.cardPresentFieldSpecified;
@@ -158,6 +159,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool InternalCardAuthSpecified {
             get {
                 return this.internalCardAuthFieldSpecified;

@@ -112,6 +112,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool CustReceiptSpecified
         {
             get
@@ -160,6 +161,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool MerchReceiptSpecified
         {
             get
@@ -224,6 +226,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool IgnoreDuplicateSpecified
         {
             get
@@ -252,6 +255,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool isRecurringSpecified
         {
             get

@@ -104,6 +104,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool CreatedSpecified {
             get {
                 return this.createdFieldSpecified;
@@ -188,6 +189,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool FailuresSpecified {
             get {
                 return this.failuresFieldSpecified;
@@ -215,6 +217,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool ModifiedSpecified {
             get {
                 return this.modifiedFieldSpecified;
@@ -337,6 +340,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool TaxSpecified {
             get {
                 return this.taxFieldSpecified;

@@ -157,6 +157,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool CreatedSpecified
         {
             get
@@ -191,6 +192,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool ModifiedSpecified
         {
             get
@@ -419,6 +421,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool BalanceSpecified
         {
             get
@@ -451,6 +454,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool MaxBalanceSpecified
         {
             get

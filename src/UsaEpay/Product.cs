@@ -134,6 +134,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool EnabledSpecified {
             get {
                 return this.enabledFieldSpecified;
@@ -182,6 +183,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool WeightSpecified {
             get {
                 return this.weightFieldSpecified;
@@ -200,6 +202,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool ShipWeightSpecified {
             get {
                 return this.shipWeightFieldSpecified;
@@ -232,6 +235,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool WholesalePriceSpecified {
             get {
                 return this.wholesalePriceFieldSpecified;
@@ -250,6 +254,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool ListPriceSpecified {
             get {
                 return this.listPriceFieldSpecified;
@@ -290,6 +295,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool PhysicalGoodSpecified {
             get {
                 return this.physicalGoodFieldSpecified;
@@ -344,6 +350,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool CreatedSpecified {
             get {
                 return this.createdFieldSpecified;
@@ -362,6 +369,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
         
+        [XmlIgnore]
         public bool ModifiedSpecified {
             get {
                 return this.modifiedFieldSpecified;
@@ -449,6 +457,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
 
+        [XmlIgnore]
         public bool CreatedSpecified
         {
             get
@@ -473,6 +482,7 @@ namespace ZalraVex.Interface.UsaEpay {
             }
         }
 
+        [XmlIgnore]
         public bool ModifiedSpecified
         {
             get

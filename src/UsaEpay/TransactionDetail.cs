@@ -79,6 +79,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool AllowPartialAuthSpecified
         {
             get
@@ -108,6 +109,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool AmountSpecified
         {
             get
@@ -184,6 +186,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool DiscountSpecified
         {
             get
@@ -223,6 +226,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool NonTaxSpecified
         {
             get
@@ -283,6 +287,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool ShippingSpecified
         {
             get
@@ -307,6 +312,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool SubtotalSpecified
         {
             get
@@ -346,6 +352,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool TaxSpecified
         {
             get
@@ -382,6 +389,7 @@ namespace ZalraVex.Interface.UsaEpay
             }
         }
 
+        [XmlIgnore]
         public bool TipSpecified
         {
             get
