@@ -1,9 +1,4 @@
 using System.Windows.Media;
-using System.Windows.Controls;
-using System.Windows;
-using System.Net.Security;
-using System.Xml.Serialization;
-using System.IO.Compression;
 
 namespace ZalraVex.Interface
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using GalaSoft.MvvmLight.Messaging;
 
 namespace ZalraVex.Interface.Messages
